@@ -9,8 +9,7 @@ public class Cat : INullable
 {
     public override string ToString()
     {
-        string result = "null";    
-        return result;
+        return "null";
     }
 
     public bool IsNull
@@ -50,8 +49,7 @@ public class Tiger : Cat, INullable
 
     public override string ToString()
     {
-        string result = "null";    
-        return result;
+        return "null";
     }
 
     public new bool IsNull
